@@ -1,7 +1,7 @@
 namespace Kafe
 {
     using System.Data.Entity;
-    using System.Data.Entity.Infrastructure;
+    using System.Data.Entity.ModelConfiguration.Conventions;
     
     public partial class Kafe2Entities : DbContext
     {
@@ -15,9 +15,12 @@ namespace Kafe
     
         protected override void OnModelCreating(DbModelBuilder modelBuilder)
         {
-            // The model comes from the designer mapping; this throw stops Entity Framework
-            // building one by Code First.
-            throw new UnintentionalCodeFirstException();
+            // Maps the entities to the kafe2.db tables: singular table names, the two composite
+            // keys and the pay status foreign key, whose column is spelt PayStatysID.
+            modelBuilder.Conventions.Remove<PluralizingTableNameConvention>();
+            modelBuilder.Entity<Shift>().HasKey(x => new { x.EmployeeID, x.DateShift });
+            modelBuilder.Entity<DishOrder>().HasKey(x => new { x.OrderID, x.DishID });
+            modelBuilder.Entity<Order>().HasRequired(x => x.PayStatus).WithMany(x => x.Order).HasForeignKey(x => x.PayStatysID);
         }
     
         public virtual DbSet<CookStatus> CookStatus { get; set; }
